@@ -26,12 +26,12 @@ HOOKPROC proc = (code, wParam, lParam) =>
 IntPtr block = Marshal.AllocHGlobal(32);
 try
 {
-    // The key A (virtual-key 0x41, scan code 0x1E), pressed and then released (LLKHF_UP, 0x80).
+    // The key A (virtual-key 0x41, scan code 0x1E), pressed and then released (LLKHF_UP).
     Marshal.WriteInt32(block, 0, 0x41);
     Marshal.WriteInt32(block, 4, 0x1E);
     Marshal.WriteInt32(block, 8, 0);
     Call(WM_KEYDOWN);
-    Marshal.WriteInt32(block, 8, 0x80);
+    Marshal.WriteInt32(block, 8, (int)KBDLLHOOKSTRUCT_FLAGS.LLKHF_UP);
     Call(WM_KEYUP);
 
     // One notch of the wheel forward, away from the user, at (100, 200): the delta is in mouseData's high word.
